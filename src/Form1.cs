@@ -1160,10 +1160,11 @@ namespace WindowsFormsApplication1
                     foreach (ListViewItem item in fileListView.SelectedItems)
                     {
                         ListViewItem selectedItem = item;
-                        int selectItemIndex = item.Index;
+                        int selectItemIndex = fileListView.Items.IndexOf(item);
                         fileListView.Items.RemoveAt(selectItemIndex);
                         // Each selected item is reinserted selectCount places further on, counted
-                        // from the index it had just before its removal.
+                        // from the index it had just before its removal (IndexOf: under Mono,
+                        // Index is not brought up to date between BeginUpdate and EndUpdate).
                         fileListView.Items.Insert(selectItemIndex + selectCount, selectedItem);
                     }
                     fileListView.EndUpdate();
@@ -1251,7 +1252,7 @@ namespace WindowsFormsApplication1
                     foreach (ListViewItem item in fileListView.SelectedItems)
                     {
                         ListViewItem selectedItem = item;
-                        int selectItemIndex = item.Index;
+                        int selectItemIndex = fileListView.Items.IndexOf(item);
                         fileListView.Items.RemoveAt(selectItemIndex);
                         fileListView.Items.Insert(selectItemIndex + selectCount, selectedItem);
                     }
