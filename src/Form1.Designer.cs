@@ -494,7 +494,7 @@ namespace WindowsFormsApplication1
             this.outputPathTextBox.Name = "outputPathTextBox";
             this.outputPathTextBox.Size = new System.Drawing.Size(351, 22);
             this.outputPathTextBox.TabIndex = 24;
-            this.outputPathTextBox.Text = @"C:\PDF\";
+            this.outputPathTextBox.Text = @"C:/PDF/";
             // 
             // progressBar1
             // 

@@ -11,8 +11,8 @@ namespace WindowsFormsApplication1
 {
     public partial class Form1 : CCWin.Skin_DevExpress
     {
-        public static string tmpPath = @"\tmp\";
-        public static string tmpStatic = @"\tmp\static\";
+        public static string tmpPath = @"/tmp/";
+        public static string tmpStatic = @"/tmp/static/";
         public static string OriFN = "";
         public static int pageTotal = 0;
         public static string curFile = "";
@@ -406,7 +406,7 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// The pipeline runs in order: copy each source into tmp\pdf as index plus extension,
+        /// The pipeline runs in order: copy each source into tmp/pdf as index plus extension,
         /// convert it, then optionally chain-merge. Next, unregistered output gets the page from
         /// pages appended. Then pdftk resizes and watermarks, and finally copies go to the output
         /// folder without overwriting. Each stage reads the files the previous one wrote, so the
@@ -421,16 +421,16 @@ namespace WindowsFormsApplication1
             }
             allDisabled();
             skinProgressIndicator1.Visible = true;
-            // tmpPath starts with a backslash, so it resolves against the root of the current
-            // drive, not the startup folder.
-            System.IO.Directory.CreateDirectory(tmpPath + @"\pdf\");
+            // tmpPath starts with a slash, so it resolves against the root of the current drive,
+            // not the startup folder.
+            System.IO.Directory.CreateDirectory(tmpPath + @"/pdf/");
 
             int i = 0;
             int t = 0;
             progressBar1.Maximum = fileListView.Items.Count; ;
 
             //检测输出路径最后一位
-            if (outputPathTextBox.Text.Substring(outputPathTextBox.Text.Length - 1, 1) == @"\")
+            if (outputPathTextBox.Text.Substring(outputPathTextBox.Text.Length - 1, 1) == @"/")
             {
                 outputPathTextBox.Text = outputPathTextBox.Text.Substring(0, outputPathTextBox.Text.Length - 1);
                 System.IO.Directory.CreateDirectory(outputPathTextBox.Text);
@@ -447,12 +447,12 @@ namespace WindowsFormsApplication1
                 skinLabel7.Text = LanguageStrings[22] + @" ( " + i + " / " + progressBar1.Maximum + ")";
 
                 //复制原文件到临时文件夹
-                System.IO.File.Copy(fileListView.Items[i].Text, tmpPath + @"\pdf\" + i + fileListView.Items[i].SubItems[1].Text, true);
+                System.IO.File.Copy(fileListView.Items[i].Text, tmpPath + @"/pdf/" + i + fileListView.Items[i].SubItems[1].Text, true);
                 //*转换为pdf
-                ProcessFileName = System.Windows.Forms.Application.StartupPath + @"\wkhtmltopdf1.exe";
+                ProcessFileName = System.Windows.Forms.Application.StartupPath + @"/wkhtmltopdf1.exe";
                 // The converter is expected to write the PDF that later steps read as
-                // "<index>.pdf" in tmp\pdf. Every later stage depends on that name.
-                sArg = @"--encoding utf-8 -q -O Landscape " + tmpPath + @" " + tmpPath + @"\pdf\" + i + fileListView.Items[i].SubItems[1].Text + @" ";
+                // "<index>.pdf" in tmp/pdf. Every later stage depends on that name.
+                sArg = @"--encoding utf-8 -q -O Landscape " + tmpPath + @" " + tmpPath + @"/pdf/" + i + fileListView.Items[i].SubItems[1].Text + @" ";
 
                 System.Threading.Thread pTask = new System.Threading.Thread(new System.Threading.ThreadStart(ShowDosEcho));
                 pTask.Start();
@@ -482,7 +482,7 @@ namespace WindowsFormsApplication1
                         // The chain starts with static0.pdf as a copy of 0.pdf. Each step then
                         // writes static(i+1) = static(i) + (i+1).pdf. With 3 files it makes
                         // static1 from static0 and 1, then static2 from static1 and 2.
-                        System.IO.File.Copy(tmpPath + @"\pdf\0.pdf", tmpPath + @"\pdf\" + fuzhiStatic + @"0.pdf", true);
+                        System.IO.File.Copy(tmpPath + @"/pdf/0.pdf", tmpPath + @"/pdf/" + fuzhiStatic + @"0.pdf", true);
                         // When this loop ends, i equals Count - 1. The later "static" + i paths
                         // rely on that value to find the fully merged file.
                         for (i = 0; i < fileListView.Items.Count - 1; i++)
@@ -495,10 +495,10 @@ namespace WindowsFormsApplication1
                             }
                             skinLabel7.Text = LanguageStrings[23] + "( " + t + "% )";
 
-                            ProcessFileName = System.Windows.Forms.Application.StartupPath + @"\pdftk.exe";
+                            ProcessFileName = System.Windows.Forms.Application.StartupPath + @"/pdftk.exe";
                             // The quoted pdftk command concatenates the two inputs with "cat
                             // output" into the next static file.
-                            sArg = @" " + tmpPath + @"\pdf\" + fuzhiStatic + i + @".pdf " + tmpPath + @"\pdf\" + (i + 1) + @".pdf cat output " + tmpPath + @"\pdf\" + fuzhiStatic + (i + 1) + @".pdf ";
+                            sArg = @" " + tmpPath + @"/pdf/" + fuzhiStatic + i + @".pdf " + tmpPath + @"/pdf/" + (i + 1) + @".pdf cat output " + tmpPath + @"/pdf/" + fuzhiStatic + (i + 1) + @".pdf ";
 
                             System.Threading.Thread pTask1 = new System.Threading.Thread(new System.Threading.ThreadStart(ShowDosEcho));
                             pTask1.Start();
@@ -530,7 +530,7 @@ namespace WindowsFormsApplication1
             if (!zhuce)
             {
                 //添加一个页码，再合并到每个输出文件的末尾
-                System.IO.File.Copy(System.Windows.Forms.Application.StartupPath + @"\pages\l5eaMbaUeWMaUA1mKpq.pdf", tmpPath + @"\outputFile.pdf", true);
+                System.IO.File.Copy(System.Windows.Forms.Application.StartupPath + @"/pages/l5eaMbaUeWMaUA1mKpq.pdf", tmpPath + @"/outputFile.pdf", true);
 
                 //多个文件
                 if (skinCheckBox1.Checked == true && fileListView.Items.Count > 1)
@@ -541,11 +541,11 @@ namespace WindowsFormsApplication1
 
                     // i still holds Count - 1 from the merge loop, so this points at the final
                     // merged file.
-                    string mergeArg = @" " + tmpPath + @"\pdf\static" + i + @".pdf "
-                    + tmpPath + @"\outputFile.pdf cat output "
+                    string mergeArg = @" " + tmpPath + @"/pdf/static" + i + @".pdf "
+                    + tmpPath + @"/outputFile.pdf cat output "
                     + tmpPath + @"_tmpOut.pdf" + @" ";
 
-                    ProcessFileName = System.Windows.Forms.Application.StartupPath + @"\pdftk.exe";
+                    ProcessFileName = System.Windows.Forms.Application.StartupPath + @"/pdftk.exe";
                     sArg = mergeArg;
 
                     System.Threading.Thread pTxjj = new System.Threading.Thread(new System.Threading.ThreadStart(ShowDosEcho));
@@ -584,11 +584,11 @@ namespace WindowsFormsApplication1
 
                         // Appends the extra page to each converted file. The result becomes
                         // "<index>_tmpOut.pdf" through the copy below.
-                        string pageArg = @" " + tmpPath + @"\pdf\" + i + @".pdf "
-                        + tmpPath + @"\outputFile.pdf cat output "
-                        + tmpPath + @"\pdf\" + i + @"_tmp.pdf" + @" ";
+                        string pageArg = @" " + tmpPath + @"/pdf/" + i + @".pdf "
+                        + tmpPath + @"/outputFile.pdf cat output "
+                        + tmpPath + @"/pdf/" + i + @"_tmp.pdf" + @" ";
 
-                        ProcessFileName = System.Windows.Forms.Application.StartupPath + @"\pdftk.exe";
+                        ProcessFileName = System.Windows.Forms.Application.StartupPath + @"/pdftk.exe";
                         sArg = pageArg;
 
                         System.Threading.Thread pTask3 = new System.Threading.Thread(new System.Threading.ThreadStart(ShowDosEcho));
@@ -608,7 +608,7 @@ namespace WindowsFormsApplication1
                         // Both registration branches end with "<index>_tmpOut.pdf" (or
                         // _outputFile.pdf when merging), so later stages don't need to know which
                         // branch ran.
-                        System.IO.File.Copy(tmpPath + @"\pdf\" + i + @"_tmp.pdf", tmpPath + @"\pdf\" + i + @"_tmpOut.pdf", true);
+                        System.IO.File.Copy(tmpPath + @"/pdf/" + i + @"_tmp.pdf", tmpPath + @"/pdf/" + i + @"_tmpOut.pdf", true);
                         Application.DoEvents();
 
 
@@ -626,7 +626,7 @@ namespace WindowsFormsApplication1
 
 
                     // Same reliance on i being Count - 1 from the merge loop.
-                    System.IO.File.Copy(tmpPath + @"\pdf\static" + i + @".pdf", tmpPath + @"_outputFile.pdf", true);
+                    System.IO.File.Copy(tmpPath + @"/pdf/static" + i + @".pdf", tmpPath + @"_outputFile.pdf", true);
 
                 }
                 else
@@ -641,7 +641,7 @@ namespace WindowsFormsApplication1
                         }
                         skinLabel7.Text = @"正在处理( " + t + "% )";
 
-                        System.IO.File.Copy(tmpPath + @"\pdf\" + i + @".pdf", tmpPath + @"\pdf\" + i + @"_tmpOut.pdf", true);
+                        System.IO.File.Copy(tmpPath + @"/pdf/" + i + @".pdf", tmpPath + @"/pdf/" + i + @"_tmpOut.pdf", true);
 
                         Application.DoEvents();
 
@@ -684,7 +684,7 @@ namespace WindowsFormsApplication1
                     }
                     reParam += @" ";
 
-                    ProcessFileName = System.Windows.Forms.Application.StartupPath + @"\pdftk.exe";
+                    ProcessFileName = System.Windows.Forms.Application.StartupPath + @"/pdftk.exe";
                     sArg = reParam;
 
 
@@ -711,21 +711,21 @@ namespace WindowsFormsApplication1
 
                     // Existing files are never overwritten. The first free name "(1)", "(2)", … is
                     // chosen instead.
-                    if (!System.IO.File.Exists(outputPathTextBox.Text + @"\" + name + ".pdf"))
+                    if (!System.IO.File.Exists(outputPathTextBox.Text + @"/" + name + ".pdf"))
                     {
-                        System.IO.File.Copy(tmpPath + @"_sizedOut.pdf", outputPathTextBox.Text + @"\" + name + ".pdf", true);
+                        System.IO.File.Copy(tmpPath + @"_sizedOut.pdf", outputPathTextBox.Text + @"/" + name + ".pdf", true);
                     }
                     else
                     {
                         // The search starts at 1 and counts up until a name is free. With "x.pdf"
                         // and "x(1).pdf" present, it writes "x(2).pdf".
                         int ia = 1;
-                        while (System.IO.File.Exists(outputPathTextBox.Text + @"\" + name + "(" + ia + ").pdf"))
+                        while (System.IO.File.Exists(outputPathTextBox.Text + @"/" + name + "(" + ia + ").pdf"))
                         {
                             ia++;
                             Application.DoEvents();
                         }
-                        System.IO.File.Copy(tmpPath + @"_sizedOut.pdf", outputPathTextBox.Text + @"\" + name + "(" + ia + ").pdf", true);
+                        System.IO.File.Copy(tmpPath + @"_sizedOut.pdf", outputPathTextBox.Text + @"/" + name + "(" + ia + ").pdf", true);
 
                     }
 
@@ -747,14 +747,14 @@ namespace WindowsFormsApplication1
 
                         string watermark = "\"" + 动态水印.Text.Replace("\"", "") + "\"";
                         // Each file is resized from "<index>_tmpOut.pdf" into "<index>_sized.pdf".
-                        string reParam = @" " + tmpPath + @"\pdf\" + i + @"_tmpOut.pdf output " + tmpPath + @"\pdf\" + i + @"_sized.pdf watermark " + watermark + @" ";
+                        string reParam = @" " + tmpPath + @"/pdf/" + i + @"_tmpOut.pdf output " + tmpPath + @"/pdf/" + i + @"_sized.pdf watermark " + watermark + @" ";
                         if (动态水印.Text == LanguageStrings[46])
                         {
-                            reParam = @" " + tmpPath + @"\pdf\" + i + @"_tmpOut.pdf output " + tmpPath + @"\pdf\" + i + @"_sized.pdf";
+                            reParam = @" " + tmpPath + @"/pdf/" + i + @"_tmpOut.pdf output " + tmpPath + @"/pdf/" + i + @"_sized.pdf";
                         }
                         else
                         {
-                            reParam = @" " + tmpPath + @"\pdf\" + i + @"_tmpOut.pdf output " + tmpPath + @"\pdf\" + i + @"_sized.pdf watermark " + watermark + @" ";
+                            reParam = @" " + tmpPath + @"/pdf/" + i + @"_tmpOut.pdf output " + tmpPath + @"/pdf/" + i + @"_sized.pdf watermark " + watermark + @" ";
                         }
                         if (!自动高度.Checked)
                         {
@@ -766,7 +766,7 @@ namespace WindowsFormsApplication1
                         }
                         reParam += @" ";
 
-                        ProcessFileName = System.Windows.Forms.Application.StartupPath + @"\pdftk.exe";
+                        ProcessFileName = System.Windows.Forms.Application.StartupPath + @"/pdftk.exe";
                         sArg = reParam;
 
 
@@ -786,19 +786,19 @@ namespace WindowsFormsApplication1
 
                         // Output takes the source's base name. Two sources with the same base name
                         // both land in the folder, the second with a "(1)" suffix.
-                        if (!System.IO.File.Exists(outputPathTextBox.Text + @"\" + Path.GetFileNameWithoutExtension(fileListView.Items[i].Text) + ".pdf"))
+                        if (!System.IO.File.Exists(outputPathTextBox.Text + @"/" + Path.GetFileNameWithoutExtension(fileListView.Items[i].Text) + ".pdf"))
                         {
-                            System.IO.File.Copy(tmpPath + @"\pdf\" + i + @"_sized.pdf", outputPathTextBox.Text + @"\" + Path.GetFileNameWithoutExtension(fileListView.Items[i].Text) + ".pdf", true);
+                            System.IO.File.Copy(tmpPath + @"/pdf/" + i + @"_sized.pdf", outputPathTextBox.Text + @"/" + Path.GetFileNameWithoutExtension(fileListView.Items[i].Text) + ".pdf", true);
                         }
                         else
                         {
                             int ia = 1;
-                            while (System.IO.File.Exists(outputPathTextBox.Text + @"\" + Path.GetFileNameWithoutExtension(fileListView.Items[i].Text) + "(" + ia + ").pdf"))
+                            while (System.IO.File.Exists(outputPathTextBox.Text + @"/" + Path.GetFileNameWithoutExtension(fileListView.Items[i].Text) + "(" + ia + ").pdf"))
                             {
                                 ia++;
                                 Application.DoEvents();
                             }
-                            System.IO.File.Copy(tmpPath + @"\pdf\" + i + @"_sized.pdf", outputPathTextBox.Text + @"\" + Path.GetFileNameWithoutExtension(fileListView.Items[i].Text) + "(" + ia + ").pdf", true);
+                            System.IO.File.Copy(tmpPath + @"/pdf/" + i + @"_sized.pdf", outputPathTextBox.Text + @"/" + Path.GetFileNameWithoutExtension(fileListView.Items[i].Text) + "(" + ia + ").pdf", true);
 
                         }
                     }
@@ -817,19 +817,19 @@ namespace WindowsFormsApplication1
                         name = Path.GetFileNameWithoutExtension(fileListView.Items[0].Text) + "_" + "Combined.pdf";
                     }
 
-                    if (!System.IO.File.Exists(outputPathTextBox.Text + @"\" + name + ".pdf"))
+                    if (!System.IO.File.Exists(outputPathTextBox.Text + @"/" + name + ".pdf"))
                     {
-                        System.IO.File.Copy(tmpPath + @"_outputFile.pdf", outputPathTextBox.Text + @"\" + name + ".pdf", true);
+                        System.IO.File.Copy(tmpPath + @"_outputFile.pdf", outputPathTextBox.Text + @"/" + name + ".pdf", true);
                     }
                     else
                     {
                         int ia = 1;
-                        while (System.IO.File.Exists(outputPathTextBox.Text + @"\" + name + "(" + ia + ").pdf"))
+                        while (System.IO.File.Exists(outputPathTextBox.Text + @"/" + name + "(" + ia + ").pdf"))
                         {
                             ia++;
                             Application.DoEvents();
                         }
-                        System.IO.File.Copy(tmpPath + @"_outputFile.pdf", outputPathTextBox.Text + @"\" + name + "(" + ia + ").pdf", true);
+                        System.IO.File.Copy(tmpPath + @"_outputFile.pdf", outputPathTextBox.Text + @"/" + name + "(" + ia + ").pdf", true);
 
                     }
 
@@ -849,19 +849,19 @@ namespace WindowsFormsApplication1
 
 
 
-                        if (!System.IO.File.Exists(outputPathTextBox.Text + @"\" + Path.GetFileNameWithoutExtension(fileListView.Items[i].Text) + ".pdf"))
+                        if (!System.IO.File.Exists(outputPathTextBox.Text + @"/" + Path.GetFileNameWithoutExtension(fileListView.Items[i].Text) + ".pdf"))
                         {
-                            System.IO.File.Copy(tmpPath + @"\pdf\" + i + @"_tmpOut.pdf", outputPathTextBox.Text + @"\" + Path.GetFileNameWithoutExtension(fileListView.Items[i].Text) + ".pdf", true);
+                            System.IO.File.Copy(tmpPath + @"/pdf/" + i + @"_tmpOut.pdf", outputPathTextBox.Text + @"/" + Path.GetFileNameWithoutExtension(fileListView.Items[i].Text) + ".pdf", true);
                         }
                         else
                         {
                             int ia = 1;
-                            while (System.IO.File.Exists(outputPathTextBox.Text + @"\" + Path.GetFileNameWithoutExtension(fileListView.Items[i].Text) + "(" + ia + ").pdf"))
+                            while (System.IO.File.Exists(outputPathTextBox.Text + @"/" + Path.GetFileNameWithoutExtension(fileListView.Items[i].Text) + "(" + ia + ").pdf"))
                             {
                                 ia++;
                                 Application.DoEvents();
                             }
-                            System.IO.File.Copy(tmpPath + @"\pdf\" + i + @"_tmpOut.pdf", outputPathTextBox.Text + @"\" + Path.GetFileNameWithoutExtension(fileListView.Items[i].Text) + "(" + ia + ").pdf", true);
+                            System.IO.File.Copy(tmpPath + @"/pdf/" + i + @"_tmpOut.pdf", outputPathTextBox.Text + @"/" + Path.GetFileNameWithoutExtension(fileListView.Items[i].Text) + "(" + ia + ").pdf", true);
 
                         }
                         Application.DoEvents();
@@ -936,22 +936,21 @@ namespace WindowsFormsApplication1
                 FolderBrowserDialog path = new FolderBrowserDialog();
                 if (path.ShowDialog() == DialogResult.OK)
                 {
-                    // Stores the path with a trailing backslash, which the conversion trims before
-                    // use.
-                    if (path.SelectedPath.LastIndexOf(@"\") == path.SelectedPath.Length - 1)
+                    // Stores the path with a trailing slash, which the conversion trims before use.
+                    if (path.SelectedPath.LastIndexOf(@"/") == path.SelectedPath.Length - 1)
                     {
                         outputPathTextBox.Text = path.SelectedPath;
                     }
                     else
                     {
-                        outputPathTextBox.Text = path.SelectedPath + @"\";
+                        outputPathTextBox.Text = path.SelectedPath + @"/";
                     }
                     //保存路径
                     try
                     {
-                        // Writing fails when the PDF folder under the application data folder is
-                        // missing. The error is swallowed, so the path is only kept when that
-                        // folder exists.
+                        // The PDF folder under the application data folder is created first, so
+                        // the path is kept for the next start.
+                        System.IO.Directory.CreateDirectory(System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"/PDF");
                         StreamWriter contentFile5 = new StreamWriter(System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"/PDF/path.ini");
                         contentFile5.WriteLine(outputPathTextBox.Text);
                         contentFile5.Close();
@@ -990,7 +989,7 @@ namespace WindowsFormsApplication1
 
                 string pngfilename = "preview.png";
 
-                string fileStTmp = tmpPath + @"\" + pngfilename;
+                string fileStTmp = tmpPath + @"/" + pngfilename;
                 // Pads the page number to three digits after the dot. Page 7 gives ".007", page 42
                 // gives ".042".
                 if (index < 10)
@@ -1014,7 +1013,7 @@ namespace WindowsFormsApplication1
                 if (!File.Exists(fileStTmp))
                 {
                     Process p = new Process();
-                    p.StartInfo.FileName = System.Windows.Forms.Application.StartupPath + @"\excute\pdftopng.exe";
+                    p.StartInfo.FileName = System.Windows.Forms.Application.StartupPath + @"/excute/pdftopng.exe";
                     p.StartInfo.Arguments = @"-scale-to " + res + @" -f " + index + @" -l " + (index) + @"  -r 96 " + fileStTmp + @"   " + curFile + @" ";
 
                     p.StartInfo.UseShellExecute = false;
@@ -1067,7 +1066,7 @@ namespace WindowsFormsApplication1
 
                 string pngfilename = "preview.png";
 
-                string fileStTmp = tmpPath + @"\" + pngfilename;
+                string fileStTmp = tmpPath + @"/" + pngfilename;
                 if (index < 10)
                 {
                     fileStTmp = fileStTmp + @".00";
@@ -1086,7 +1085,7 @@ namespace WindowsFormsApplication1
                 if (!File.Exists(fileStTmp))
                 {
                     Process p = new Process();
-                    p.StartInfo.FileName = System.Windows.Forms.Application.StartupPath + @"\excute\pdftopng.exe";
+                    p.StartInfo.FileName = System.Windows.Forms.Application.StartupPath + @"/excute/pdftopng.exe";
                     p.StartInfo.Arguments = @"-scale-to " + res + @" -f " + (index) + @" -l " + (index) + @"  -r 96 " + fileStTmp + @"   " + curFile + @" ";
 
                     p.StartInfo.UseShellExecute = false;

@@ -41,6 +41,24 @@ public class FormTests
     }
 
     [Fact]
+    public void TheChosenOutputFolderIsRememberedForTheNextStart()
+    {
+        Harness.NewAppData();
+        string chosen = Harness.NewFolder();
+        Harness.WithForm(form =>
+        {
+            Harness.Answering(() => Harness.Get<Button>(form, "浏览").PerformClick(), dialog =>
+            {
+                ((FolderBrowserDialog)Harness.Get<CommonDialog>(dialog, "owner")).SelectedPath = chosen;
+                dialog.DialogResult = DialogResult.OK;
+                return false;
+            });
+            Assert.Equal(chosen + "/", Harness.Get<TextBox>(form, "outputPathTextBox").Text);
+        });
+        Harness.WithForm(form => Assert.Equal(chosen + "/", Harness.Get<TextBox>(form, "outputPathTextBox").Text));
+    }
+
+    [Fact]
     public void ResizeKeepsTheMinimumSizeAndLaysTheBottomRowOut()
     {
         Harness.NewAppData();
