@@ -60,8 +60,8 @@ public class ConvertTests
         }
         Harness.Get<TextBox>(form, "outputPathTextBox").Text = output + "/";
         var prompts = Harness.Dismissing(() => Harness.Get<Button>(form, "开始转换").PerformClick());
-        Assert.Equal(new[] { "注册" }, prompts);
-        Assert.Equal("转换完成", Harness.Get<Label>(form, "skinLabel7").Text);
+        Assert.Equal(new[] { Form1.LanguageStrings[34] }, prompts);
+        Assert.Equal(Form1.LanguageStrings[28], Harness.Get<Label>(form, "skinLabel7").Text);
     }
 
     [Fact]
@@ -89,7 +89,7 @@ public class ConvertTests
     }
 
     [Fact]
-    public void MergeGivesOnePdfNamedAfterTheLastSourceWithOneTrialPage()
+    public void MergeGivesOnePdfNamedAfterTheLastSourceOrInUsTheFirstWithOneTrialPage()
     {
         Harness.NewAppData();
         string[] sources = Sources();
@@ -98,9 +98,11 @@ public class ConvertTests
         {
             Harness.Get<CheckBox>(form, "skinCheckBox1").Checked = true;
             Convert(form, output, sources);
+            Harness.Get<ToolStripMenuItem>(form, "美国ToolStripMenuItem").PerformClick();
+            Convert(form, output, sources);
         });
         string merged = Path.Combine(output, "page_合并.pdf.pdf");
-        Assert.Equal(new[] { merged }, Directory.GetFiles(output));
+        Assert.Equal(new[] { merged, Path.Combine(output, "report_Combined.pdf.pdf") }, Directory.GetFiles(output).OrderBy(n => n, StringComparer.Ordinal));
         Assert.Equal(4, Pages(merged));
         string text = Text(merged);
         Assert.True(text.IndexOf("Page two of RTF.") < text.IndexOf("Hello HTML"));
