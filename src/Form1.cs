@@ -1200,6 +1200,17 @@ namespace WindowsFormsApplication1
             Open();
         }
 
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            // Delete in a text box (output path, watermark) edits its text. The 删除 shortcut is
+            // for the file list.
+            if (keyData == Keys.Delete && FromHandle(msg.HWnd) is TextBox)
+            {
+                return false;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
         private void 删除ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (fileListView.Items.Count > 0)

@@ -101,6 +101,16 @@ public class FormTests
             list.Items[3].Selected = true;
             Harness.Get<Button>(form, "删除").PerformClick();
             Assert.Equal(new[] { "a.doc", "c.doc" }, Rows(list));
+            // The Delete key in a text box edits the text and leaves the selected rows.
+            list.Items[0].Selected = true;
+            TextBox path = Harness.Get<TextBox>(form, "outputPathTextBox");
+            path.Focus();
+            path.Select(0, 0);
+            Harness.PressKey(path, Keys.Delete);
+            Assert.Equal(new[] { "a.doc", "c.doc" }, Rows(list));
+            Assert.Equal(":/PDF/", path.Text);
+            Harness.PressKey(list, Keys.Delete);
+            Assert.Equal(new[] { "c.doc" }, Rows(list));
             Harness.Get<ToolStripMenuItem>(form, "清空ToolStripMenuItem").PerformClick();
             Assert.Empty(Rows(list));
         });

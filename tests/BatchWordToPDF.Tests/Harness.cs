@@ -78,6 +78,16 @@ static class Harness
             .Invoke(control, new object[] { e });
     }
 
+    /// <summary>A key press as the message loop delivers it: shortcuts first, then the focused control.</summary>
+    public static void PressKey(Control focused, Keys key)
+    {
+        Message down = Message.Create(focused.Handle, 0x100 /* WM_KEYDOWN */, (IntPtr)key, IntPtr.Zero);
+        if (!focused.PreProcessMessage(ref down))
+        {
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(focused, new object[] { down });
+        }
+    }
+
     /// <summary>
     /// Runs action while a timer hands each other open form (a message box, a dialog) to answer
     /// once; the form is closed when answer returns true. Returns the captions of the forms seen.
