@@ -327,11 +327,10 @@ namespace WindowsFormsApplication1
 
         private void Process_OutputDataReceived(object sender, DataReceivedEventArgs e)
         {
-            // The output and error handlers run on reader threads. Turning off this check lets
-            // them write to skinTextBox1 directly.
+            // The output and error handlers run on reader threads, so each line is handed to the
+            // UI thread, which shows it in skinTextBox1 while it waits for the converter.
             Control.CheckForIllegalCrossThreadCalls = false;//禁用跨线程检查错误
-            skinTextBox1.Text = e.Data;
-            Application.DoEvents();
+            BeginInvoke((MethodInvoker)delegate { skinTextBox1.Text = e.Data; });
         }
         public void allDisabled()
         {
@@ -703,10 +702,10 @@ namespace WindowsFormsApplication1
 
                     // The non-US name takes the file at index i, which is Count - 1 here (the last
                     // list item). The US name takes the first item.
-                    string name = Path.GetFileNameWithoutExtension(fileListView.Items[i].Text) + "_" + "合并.pdf";
+                    string name = Path.GetFileNameWithoutExtension(fileListView.Items[i].Text) + "_" + "合并";
                     if (curLan == "US")//American
                     {
-                        name = Path.GetFileNameWithoutExtension(fileListView.Items[0].Text) + "_" + "Combined.pdf";
+                        name = Path.GetFileNameWithoutExtension(fileListView.Items[0].Text) + "_" + "Combined";
                     }
 
                     // Existing files are never overwritten. The first free name "(1)", "(2)", … is
@@ -811,10 +810,10 @@ namespace WindowsFormsApplication1
                 if (skinCheckBox1.Checked == true && fileListView.Items.Count > 1)
                 {
 
-                    string name = Path.GetFileNameWithoutExtension(fileListView.Items[i].Text) + "_" + "合并.pdf";
+                    string name = Path.GetFileNameWithoutExtension(fileListView.Items[i].Text) + "_" + "合并";
                     if (curLan == "US")//American
                     {
-                        name = Path.GetFileNameWithoutExtension(fileListView.Items[0].Text) + "_" + "Combined.pdf";
+                        name = Path.GetFileNameWithoutExtension(fileListView.Items[0].Text) + "_" + "Combined";
                     }
 
                     if (!System.IO.File.Exists(outputPathTextBox.Text + @"/" + name + ".pdf"))
@@ -1044,7 +1043,9 @@ namespace WindowsFormsApplication1
                     }
                 }
                 skinLabel4.Text = LanguageStrings[24] + " PAGE: " + index;
+                Image shown = pictureBox1.Image;
                 pictureBox1.Image = Image.FromFile(fileStTmp);
+                shown.Dispose();
             }
             catch { }
         }
@@ -1115,7 +1116,9 @@ namespace WindowsFormsApplication1
                     }
                 }
                 skinLabel4.Text = LanguageStrings[24] + " PAGE: " + index;
+                Image shown = pictureBox1.Image;
                 pictureBox1.Image = Image.FromFile(fileStTmp);
+                shown.Dispose();
             }
             catch { }
         }

@@ -101,8 +101,8 @@ public class ConvertTests
             Harness.Get<ToolStripMenuItem>(form, "美国ToolStripMenuItem").PerformClick();
             Convert(form, output, sources);
         });
-        string merged = Path.Combine(output, "page_合并.pdf.pdf");
-        Assert.Equal(new[] { merged, Path.Combine(output, "report_Combined.pdf.pdf") }, Directory.GetFiles(output).OrderBy(n => n, StringComparer.Ordinal));
+        string merged = Path.Combine(output, "page_合并.pdf");
+        Assert.Equal(new[] { merged, Path.Combine(output, "report_Combined.pdf") }, Directory.GetFiles(output).OrderBy(n => n, StringComparer.Ordinal));
         Assert.Equal(4, Pages(merged));
         string text = Text(merged);
         Assert.True(text.IndexOf("Page two of RTF.") < text.IndexOf("Hello HTML"));
