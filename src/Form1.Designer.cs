@@ -41,7 +41,7 @@ namespace WindowsFormsApplication1
             this.上移ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.下移ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.语言ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.这个ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.中国ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.英国ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.印度ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.匈牙利ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -65,11 +65,11 @@ namespace WindowsFormsApplication1
             this.progressBar1 = new System.Windows.Forms.ProgressBar();
             this.浏览 = new System.Windows.Forms.Button();
             this.开始转换 = new System.Windows.Forms.Button();
-            this.skinLabel7 = new System.Windows.Forms.Label();
+            this.statusLabel = new System.Windows.Forms.Label();
             this.previewPanel = new System.Windows.Forms.Panel();
-            this.skinTextBox1 = new System.Windows.Forms.TextBox();
+            this.converterOutputTextBox = new System.Windows.Forms.TextBox();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.skinLabel4 = new System.Windows.Forms.Label();
+            this.previewPageLabel = new System.Windows.Forms.Label();
             this.下移 = new System.Windows.Forms.Button();
             this.上移 = new System.Windows.Forms.Button();
             this.大小 = new System.Windows.Forms.Label();
@@ -77,7 +77,7 @@ namespace WindowsFormsApplication1
             this.自动高度 = new System.Windows.Forms.CheckBox();
             this.动态水印 = new System.Windows.Forms.TextBox();
             this.backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
-            this.skinCheckBox1 = new System.Windows.Forms.CheckBox();
+            this.mergeCheckBox = new System.Windows.Forms.CheckBox();
             this.skinProgressIndicator1 = new CCWin.SkinControl.SkinProgressIndicator();
             this.拖放提示 = new System.Windows.Forms.Label();
             this.menuStrip1.SuspendLayout();
@@ -314,7 +314,7 @@ namespace WindowsFormsApplication1
             // 语言ToolStripMenuItem
             // 
             this.语言ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.这个ToolStripMenuItem,
+            this.中国ToolStripMenuItem,
             this.英国ToolStripMenuItem,
             this.印度ToolStripMenuItem,
             this.匈牙利ToolStripMenuItem,
@@ -331,15 +331,15 @@ namespace WindowsFormsApplication1
             this.语言ToolStripMenuItem.Size = new System.Drawing.Size(77, 21);
             this.语言ToolStripMenuItem.Text = "语言";
             // 
-            // 这个ToolStripMenuItem
+            // 中国ToolStripMenuItem
             // 
-            this.这个ToolStripMenuItem.Checked = true;
-            this.这个ToolStripMenuItem.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.这个ToolStripMenuItem.Name = "这个ToolStripMenuItem";
-            this.这个ToolStripMenuItem.Size = new System.Drawing.Size(135, 22);
-            this.这个ToolStripMenuItem.Text = "简体中文";
-            this.这个ToolStripMenuItem.ToolTipText = "简体中文";
-            this.这个ToolStripMenuItem.Click += new System.EventHandler(this.这个ToolStripMenuItem_Click);
+            this.中国ToolStripMenuItem.Checked = true;
+            this.中国ToolStripMenuItem.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.中国ToolStripMenuItem.Name = "中国ToolStripMenuItem";
+            this.中国ToolStripMenuItem.Size = new System.Drawing.Size(135, 22);
+            this.中国ToolStripMenuItem.Text = "简体中文";
+            this.中国ToolStripMenuItem.ToolTipText = "简体中文";
+            this.中国ToolStripMenuItem.Click += new System.EventHandler(this.中国ToolStripMenuItem_Click);
             // 
             // 英国ToolStripMenuItem
             // 
@@ -530,21 +530,21 @@ namespace WindowsFormsApplication1
             this.开始转换.UseVisualStyleBackColor = true;
             this.开始转换.Click += new System.EventHandler(this.开始转换_Click);
             // 
-            // skinLabel7
+            // statusLabel
             // 
-            this.skinLabel7.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.skinLabel7.BackColor = System.Drawing.Color.Transparent;
-            this.skinLabel7.Location = new System.Drawing.Point(14, 555);
-            this.skinLabel7.Name = "skinLabel7";
-            this.skinLabel7.Size = new System.Drawing.Size(550, 16);
-            this.skinLabel7.TabIndex = 28;
-            this.skinLabel7.Text = "就绪";
-            this.skinLabel7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.statusLabel.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.statusLabel.BackColor = System.Drawing.Color.Transparent;
+            this.statusLabel.Location = new System.Drawing.Point(14, 555);
+            this.statusLabel.Name = "statusLabel";
+            this.statusLabel.Size = new System.Drawing.Size(550, 16);
+            this.statusLabel.TabIndex = 28;
+            this.statusLabel.Text = "就绪";
+            this.statusLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // previewPanel
             // 
             this.previewPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.previewPanel.Controls.Add(this.skinTextBox1);
+            this.previewPanel.Controls.Add(this.converterOutputTextBox);
             this.previewPanel.Controls.Add(this.pictureBox1);
             this.previewPanel.Location = new System.Drawing.Point(11375, 144);
             this.previewPanel.Name = "previewPanel";
@@ -552,14 +552,14 @@ namespace WindowsFormsApplication1
             this.previewPanel.TabIndex = 29;
             this.previewPanel.Visible = false;
             // 
-            // skinTextBox1
+            // converterOutputTextBox
             // 
-            this.skinTextBox1.Location = new System.Drawing.Point(65, 150);
-            this.skinTextBox1.Multiline = true;
-            this.skinTextBox1.Name = "skinTextBox1";
-            this.skinTextBox1.Size = new System.Drawing.Size(299, 187);
-            this.skinTextBox1.TabIndex = 31;
-            this.skinTextBox1.Visible = false;
+            this.converterOutputTextBox.Location = new System.Drawing.Point(65, 150);
+            this.converterOutputTextBox.Multiline = true;
+            this.converterOutputTextBox.Name = "converterOutputTextBox";
+            this.converterOutputTextBox.Size = new System.Drawing.Size(299, 187);
+            this.converterOutputTextBox.TabIndex = 31;
+            this.converterOutputTextBox.Visible = false;
             // 
             // pictureBox1
             // 
@@ -572,13 +572,13 @@ namespace WindowsFormsApplication1
             this.pictureBox1.TabStop = false;
             this.pictureBox1.Visible = false;
             // 
-            // skinLabel4
+            // previewPageLabel
             // 
-            this.skinLabel4.Location = new System.Drawing.Point(488, 93);
-            this.skinLabel4.Name = "skinLabel4";
-            this.skinLabel4.Size = new System.Drawing.Size(209, 18);
-            this.skinLabel4.TabIndex = 30;
-            this.skinLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.previewPageLabel.Location = new System.Drawing.Point(488, 93);
+            this.previewPageLabel.Name = "previewPageLabel";
+            this.previewPageLabel.Size = new System.Drawing.Size(209, 18);
+            this.previewPageLabel.TabIndex = 30;
+            this.previewPageLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // 下移
             // 
@@ -648,16 +648,16 @@ namespace WindowsFormsApplication1
             this.动态水印.Leave += new System.EventHandler(this.动态水印_Leave);
             this.动态水印.MouseLeave += new System.EventHandler(this.动态水印_MouseLeave);
             // 
-            // skinCheckBox1
+            // mergeCheckBox
             // 
-            this.skinCheckBox1.AutoSize = true;
-            this.skinCheckBox1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.skinCheckBox1.Location = new System.Drawing.Point(12, 448);
-            this.skinCheckBox1.Name = "skinCheckBox1";
-            this.skinCheckBox1.Size = new System.Drawing.Size(312, 18);
-            this.skinCheckBox1.TabIndex = 40;
-            this.skinCheckBox1.Text = "合并为一个PDF文件";
-            this.skinCheckBox1.UseVisualStyleBackColor = true;
+            this.mergeCheckBox.AutoSize = true;
+            this.mergeCheckBox.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.mergeCheckBox.Location = new System.Drawing.Point(12, 448);
+            this.mergeCheckBox.Name = "mergeCheckBox";
+            this.mergeCheckBox.Size = new System.Drawing.Size(312, 18);
+            this.mergeCheckBox.TabIndex = 40;
+            this.mergeCheckBox.Text = "合并为一个PDF文件";
+            this.mergeCheckBox.UseVisualStyleBackColor = true;
             // 
             // skinProgressIndicator1
             // 
@@ -687,13 +687,13 @@ namespace WindowsFormsApplication1
             this.ClientSize = new System.Drawing.Size(827, 613);
             this.Controls.Add(this.拖放提示);
             this.Controls.Add(this.skinProgressIndicator1);
-            this.Controls.Add(this.skinCheckBox1);
+            this.Controls.Add(this.mergeCheckBox);
             this.Controls.Add(this.动态水印);
             this.Controls.Add(this.自动高度);
             this.Controls.Add(this.自动宽度);
             this.Controls.Add(this.大小);
             this.Controls.Add(this.下移);
-            this.Controls.Add(this.skinLabel4);
+            this.Controls.Add(this.previewPageLabel);
             this.Controls.Add(this.skinPicturePlus1);
             this.Controls.Add(this.上移);
             this.Controls.Add(this.打开注册界面);
@@ -709,7 +709,7 @@ namespace WindowsFormsApplication1
             this.Controls.Add(this.progressBar1);
             this.Controls.Add(this.outputPathTextBox);
             this.Controls.Add(this.outputPathLabel);
-            this.Controls.Add(this.skinLabel7);
+            this.Controls.Add(this.statusLabel);
             this.Controls.Add(this.previewPanel);
             this.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -763,18 +763,18 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.ProgressBar progressBar1;
         private System.Windows.Forms.Button 浏览;
         private System.Windows.Forms.Button 开始转换;
-        private System.Windows.Forms.Label skinLabel7;
+        private System.Windows.Forms.Label statusLabel;
         private System.Windows.Forms.Panel previewPanel;
         private System.Windows.Forms.PictureBox pictureBox1;
-        private System.Windows.Forms.Label skinLabel4;
-        private System.Windows.Forms.TextBox skinTextBox1;
+        private System.Windows.Forms.Label previewPageLabel;
+        private System.Windows.Forms.TextBox converterOutputTextBox;
         private System.Windows.Forms.Button 下移;
         private System.Windows.Forms.Button 上移;
         private System.Windows.Forms.ToolStripMenuItem 排序ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 上移ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 下移ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 语言ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem 这个ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 中国ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 英国ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 印度ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 美国ToolStripMenuItem;
@@ -793,7 +793,7 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.ToolStripMenuItem 德国ToolStripMenuItem;
         private System.Windows.Forms.TextBox 动态水印;
         private System.ComponentModel.BackgroundWorker backgroundWorker1;
-        private System.Windows.Forms.CheckBox skinCheckBox1;
+        private System.Windows.Forms.CheckBox mergeCheckBox;
         private CCWin.SkinControl.SkinProgressIndicator skinProgressIndicator1;
         private System.Windows.Forms.Label 拖放提示;
     }

@@ -42,7 +42,7 @@ namespace WindowsFormsApplication1
                 allItemUncheck();
                 if (l == "CN")
                 {
-                    这个ToolStripMenuItem.Checked = true;
+                    中国ToolStripMenuItem.Checked = true;
                 }
                 if (l == "US")
                 {
@@ -145,7 +145,7 @@ namespace WindowsFormsApplication1
                 上移ToolStripMenuItem.Text = LanguageStrings[7];
                 下移ToolStripMenuItem.Text = LanguageStrings[8];
                 语言ToolStripMenuItem.Text = LanguageStrings[9];
-                这个ToolStripMenuItem.Text = LanguageStrings[10];
+                中国ToolStripMenuItem.Text = LanguageStrings[10];
                 美国ToolStripMenuItem.Text = LanguageStrings[11];
                 英国ToolStripMenuItem.Text = LanguageStrings[12];
                 印度ToolStripMenuItem.Text = LanguageStrings[13];
@@ -162,7 +162,7 @@ namespace WindowsFormsApplication1
                 大小.Text = LanguageStrings[31] + " 800pt X 600pt";
                 自动宽度.Text = LanguageStrings[32];
                 自动高度.Text = LanguageStrings[33];
-                skinCheckBox1.Text = LanguageStrings[24];
+                mergeCheckBox.Text = LanguageStrings[24];
 
 
                 帮助ToolStripMenuItem.Text = LanguageStrings[14];
@@ -328,9 +328,9 @@ namespace WindowsFormsApplication1
         private void Process_OutputDataReceived(object sender, DataReceivedEventArgs e)
         {
             // The output and error handlers run on reader threads, so each line is handed to the
-            // UI thread, which shows it in skinTextBox1 while it waits for the converter.
+            // UI thread, which shows it in converterOutputTextBox while it waits for the converter.
             Control.CheckForIllegalCrossThreadCalls = false;//禁用跨线程检查错误
-            BeginInvoke((MethodInvoker)delegate { skinTextBox1.Text = e.Data; });
+            BeginInvoke((MethodInvoker)delegate { converterOutputTextBox.Text = e.Data; });
         }
         public void allDisabled()
         {
@@ -443,7 +443,7 @@ namespace WindowsFormsApplication1
                 // Whole-number percent of files done. With 4 files, i = 3 gives 75.
                 t = 100 * i / progressBar1.Maximum;
 
-                skinLabel7.Text = LanguageStrings[22] + @" ( " + i + " / " + progressBar1.Maximum + ")";
+                statusLabel.Text = LanguageStrings[22] + @" ( " + i + " / " + progressBar1.Maximum + ")";
 
                 //复制原文件到临时文件夹
                 System.IO.File.Copy(fileListView.Items[i].Text, tmpPath + @"/pdf/" + i + fileListView.Items[i].SubItems[1].Text, true);
@@ -470,7 +470,7 @@ namespace WindowsFormsApplication1
 
 
             //合并到一个PDF
-            if (skinCheckBox1.Checked == true)
+            if (mergeCheckBox.Checked == true)
             {
                 if (fileListView.Items.Count > 1)
                 {
@@ -492,7 +492,7 @@ namespace WindowsFormsApplication1
                             {
                                 t = 100 * i / (fileListView.Items.Count - 1);
                             }
-                            skinLabel7.Text = LanguageStrings[23] + "( " + t + "% )";
+                            statusLabel.Text = LanguageStrings[23] + "( " + t + "% )";
 
                             ProcessFileName = System.Windows.Forms.Application.StartupPath + @"/pdftk.exe";
                             // The quoted pdftk command concatenates the two inputs with "cat
@@ -532,10 +532,10 @@ namespace WindowsFormsApplication1
                 System.IO.File.Copy(System.Windows.Forms.Application.StartupPath + @"/pages/l5eaMbaUeWMaUA1mKpq.pdf", tmpPath + @"/outputFile.pdf", true);
 
                 //多个文件
-                if (skinCheckBox1.Checked == true && fileListView.Items.Count > 1)
+                if (mergeCheckBox.Checked == true && fileListView.Items.Count > 1)
                 {
                     // t still holds the last percentage from the merge loop.
-                    skinLabel7.Text = @"正在处理( " + t + "% )";
+                    statusLabel.Text = @"正在处理( " + t + "% )";
 
 
                     // i still holds Count - 1 from the merge loop, so this points at the final
@@ -578,7 +578,7 @@ namespace WindowsFormsApplication1
                         {
                             t = 100 * i / (fileListView.Items.Count - 1);
                         }
-                        skinLabel7.Text = @"正在处理( " + t + "% )";
+                        statusLabel.Text = @"正在处理( " + t + "% )";
 
 
                         // Appends the extra page to each converted file. The result becomes
@@ -620,7 +620,7 @@ namespace WindowsFormsApplication1
             else
             {
                 //多个文件
-                if (skinCheckBox1.Checked == true && fileListView.Items.Count > 1)
+                if (mergeCheckBox.Checked == true && fileListView.Items.Count > 1)
                 {
 
 
@@ -638,7 +638,7 @@ namespace WindowsFormsApplication1
                         {
                             t = 100 * i / (fileListView.Items.Count - 1);
                         }
-                        skinLabel7.Text = @"正在处理( " + t + "% )";
+                        statusLabel.Text = @"正在处理( " + t + "% )";
 
                         System.IO.File.Copy(tmpPath + @"/pdf/" + i + @".pdf", tmpPath + @"/pdf/" + i + @"_tmpOut.pdf", true);
 
@@ -653,9 +653,9 @@ namespace WindowsFormsApplication1
             if (自动高度.Checked || 自动宽度.Checked)
             {
                 //多个文件
-                if (skinCheckBox1.Checked == true && fileListView.Items.Count > 1)
+                if (mergeCheckBox.Checked == true && fileListView.Items.Count > 1)
                 {
-                    skinLabel7.Text = LanguageStrings[23] + "( " + t + "% )";
+                    statusLabel.Text = LanguageStrings[23] + "( " + t + "% )";
 
                     // Double quotes are removed so the text stays one quoted argument on the
                     // command line.
@@ -741,7 +741,7 @@ namespace WindowsFormsApplication1
                         {
                             t = 100 * i / (fileListView.Items.Count - 1);
                         }
-                        skinLabel7.Text = LanguageStrings[23] + "( " + t + "% )";
+                        statusLabel.Text = LanguageStrings[23] + "( " + t + "% )";
 
 
                         string watermark = "\"" + 动态水印.Text.Replace("\"", "") + "\"";
@@ -807,7 +807,7 @@ namespace WindowsFormsApplication1
             else
             {
                 //多个文件
-                if (skinCheckBox1.Checked == true && fileListView.Items.Count > 1)
+                if (mergeCheckBox.Checked == true && fileListView.Items.Count > 1)
                 {
 
                     string name = Path.GetFileNameWithoutExtension(fileListView.Items[i].Text) + "_" + "合并";
@@ -843,7 +843,7 @@ namespace WindowsFormsApplication1
                         {
                             t = 100 * i / (fileListView.Items.Count - 1);
                         }
-                        skinLabel7.Text = LanguageStrings[23] + "( " + t + "% )";
+                        statusLabel.Text = LanguageStrings[23] + "( " + t + "% )";
 
 
 
@@ -870,7 +870,7 @@ namespace WindowsFormsApplication1
             }
 
             progressBar1.Value = progressBar1.Maximum;
-            skinLabel7.Text = LanguageStrings[28];
+            statusLabel.Text = LanguageStrings[28];
 
             allEnabled();
 
@@ -1042,7 +1042,7 @@ namespace WindowsFormsApplication1
                         break;
                     }
                 }
-                skinLabel4.Text = LanguageStrings[24] + " PAGE: " + index;
+                previewPageLabel.Text = LanguageStrings[24] + " PAGE: " + index;
                 Image shown = pictureBox1.Image;
                 pictureBox1.Image = Image.FromFile(fileStTmp);
                 shown.Dispose();
@@ -1115,7 +1115,7 @@ namespace WindowsFormsApplication1
                         break;
                     }
                 }
-                skinLabel4.Text = LanguageStrings[24] + " PAGE: " + index;
+                previewPageLabel.Text = LanguageStrings[24] + " PAGE: " + index;
                 Image shown = pictureBox1.Image;
                 pictureBox1.Image = Image.FromFile(fileStTmp);
                 shown.Dispose();
@@ -1294,10 +1294,10 @@ namespace WindowsFormsApplication1
 
         }
 
-        private void 这个ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void 中国ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             allItemUncheck();
-            这个ToolStripMenuItem.Checked = true;
+            中国ToolStripMenuItem.Checked = true;
             updateLan("CN");
             saveLan("CN");
 
@@ -1366,7 +1366,7 @@ namespace WindowsFormsApplication1
             美国ToolStripMenuItem.Checked = false;
             英国ToolStripMenuItem.Checked = false;
             印度ToolStripMenuItem.Checked = false;
-            这个ToolStripMenuItem.Checked = false;
+            中国ToolStripMenuItem.Checked = false;
             葡萄牙ToolStripMenuItem.Checked = false;
             巴西ToolStripMenuItem.Checked = false;
             韩国ToolStripMenuItem.Checked = false;
@@ -1540,16 +1540,16 @@ namespace WindowsFormsApplication1
             开始转换.Top = this.Height - 95;
             progressBar1.Top = this.Height - 38;
 
-            skinLabel7.Top = progressBar1.Top - 20;
-            outputPathLabel.Top = skinLabel7.Top - 33;
-            outputPathTextBox.Top = skinLabel7.Top - 36;
+            statusLabel.Top = progressBar1.Top - 20;
+            outputPathLabel.Top = statusLabel.Top - 33;
+            outputPathTextBox.Top = statusLabel.Top - 36;
             浏览.Top = 开始转换.Top;
             // These three controls share one row, 73 px above the status label.
-            this.大小.Top = this.自动宽度.Top = this.自动高度.Top = skinLabel7.Top - 73;
-            this.动态水印.Top = skinLabel7.Top - 75;
-            this.skinCheckBox1.Top = skinLabel7.Top - 107;
+            this.大小.Top = this.自动宽度.Top = this.自动高度.Top = statusLabel.Top - 73;
+            this.动态水印.Top = statusLabel.Top - 75;
+            this.mergeCheckBox.Top = statusLabel.Top - 107;
 
-            this.fileListView.Height = skinCheckBox1.Top - 160;
+            this.fileListView.Height = mergeCheckBox.Top - 160;
             浏览.Left = (开始转换.Left - 90);
             outputPathTextBox.Width = 浏览.Left - 138;
             progressBar1.Width = 开始转换.Left - 29;

@@ -61,7 +61,7 @@ public class ConvertTests
         Harness.Get<TextBox>(form, "outputPathTextBox").Text = output + "/";
         var prompts = Harness.Dismissing(() => Harness.Get<Button>(form, "开始转换").PerformClick());
         Assert.Equal(new[] { Form1.LanguageStrings[34] }, prompts);
-        Assert.Equal(Form1.LanguageStrings[28], Harness.Get<Label>(form, "skinLabel7").Text);
+        Assert.Equal(Form1.LanguageStrings[28], Harness.Get<Label>(form, "statusLabel").Text);
     }
 
     [Fact]
@@ -96,7 +96,7 @@ public class ConvertTests
         string output = Harness.NewFolder();
         Harness.WithForm(form =>
         {
-            Harness.Get<CheckBox>(form, "skinCheckBox1").Checked = true;
+            Harness.Get<CheckBox>(form, "mergeCheckBox").Checked = true;
             Convert(form, output, sources);
             Harness.Get<ToolStripMenuItem>(form, "美国ToolStripMenuItem").PerformClick();
             Convert(form, output, sources);

@@ -32,7 +32,7 @@ public class FormTests
             Assert.Equal("批量Word文件转PDF By ZenleTia.com [未注册 Unregistered]", form.Text);
             Assert.Equal("文件", Harness.Get<ToolStripMenuItem>(form, "文件ToolStripMenuItem").Text);
             Assert.Equal("开始转换", Harness.Get<Button>(form, "开始转换").Text);
-            Assert.Equal("合并为一个PDF文件", Harness.Get<CheckBox>(form, "skinCheckBox1").Text);
+            Assert.Equal("合并为一个PDF文件", Harness.Get<CheckBox>(form, "mergeCheckBox").Text);
             Assert.Equal("选择输出文件夹", Form1.toolTip1.GetToolTip(Harness.Get<Button>(form, "浏览")));
             Assert.True(Harness.Get<Button>(form, "打开注册界面").Visible);
             Assert.NotNull(Harness.Get<PictureBox>(form, "pictureBox1").Image);

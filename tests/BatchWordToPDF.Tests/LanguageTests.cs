@@ -21,7 +21,7 @@ public class LanguageTests
             Assert.Equal("Batch File To PDF By ZenleTia.com [未注册 Unregistered]", form.Text);
             Assert.Equal("Start converting", Harness.Get<Button>(form, "开始转换").Text);
             Assert.True(Harness.Get<ToolStripMenuItem>(form, "美国ToolStripMenuItem").Checked);
-            Assert.False(Harness.Get<ToolStripMenuItem>(form, "这个ToolStripMenuItem").Checked);
+            Assert.False(Harness.Get<ToolStripMenuItem>(form, "中国ToolStripMenuItem").Checked);
         });
         Assert.Equal("US", File.ReadAllLines(Path.Combine(appData, "filePath.ini"))[0]);
         Harness.WithForm(form =>
@@ -61,7 +61,7 @@ public class LanguageTests
                 Assert.All(captions, name => Assert.NotEqual("", Harness.Get<ToolStripMenuItem>(form, name).Text));
                 Assert.Equal(strings[20], Harness.Get<Button>(form, "开始转换").Text);
                 Assert.Equal(strings[46], Harness.Get<TextBox>(form, "动态水印").Text);
-                Assert.Equal(strings[24], Harness.Get<CheckBox>(form, "skinCheckBox1").Text);
+                Assert.Equal(strings[24], Harness.Get<CheckBox>(form, "mergeCheckBox").Text);
                 Assert.Equal(strings[18], Harness.Get<Label>(form, "outputPathLabel").Text);
                 Assert.Equal("Deutsch", Harness.Get<ToolStripMenuItem>(form, "德国ToolStripMenuItem").Text);
                 Assert.All(new[] { strings[0], strings[20], strings[28], strings[42], strings[46] }, s => Assert.NotEqual("", s));
