@@ -270,11 +270,11 @@ namespace WindowsFormsApplication1
             if (System.IO.File.Exists(System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"/filePath.ini"))
             {
                 StreamReader sr3 = System.IO.File.OpenText(System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"/filePath.ini");
-                String shuiyinz = sr3.ReadLine();
+                String savedLan = sr3.ReadLine();
                 sr3.Close();
                 // If the saved line is null or names a missing .ini, OpenText throws inside
                 // updateLan. The catch there keeps the Chinese strings from the earlier call.
-                updateLan(shuiyinz);
+                updateLan(savedLan);
             }
             //检查文件夹
             if (System.IO.File.Exists(System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"/PDF/path.ini"))
@@ -474,52 +474,48 @@ namespace WindowsFormsApplication1
             {
                 if (fileListView.Items.Count > 1)
                 {
-                    if (fileListView.Items.Count > 1)
+                    //以第一个文件为起点，逐个把后面的文件合并过去
+                    // The chain starts with static0.pdf as a copy of 0.pdf. Each step then
+                    // writes static(i+1) = static(i) + (i+1).pdf. With 3 files it makes
+                    // static1 from static0 and 1, then static2 from static1 and 2.
+                    System.IO.File.Copy(tmpPath + @"/pdf/0.pdf", tmpPath + @"/pdf/static0.pdf", true);
+                    // When this loop ends, i equals Count - 1. The later "static" + i paths
+                    // rely on that value to find the fully merged file.
+                    for (i = 0; i < fileListView.Items.Count - 1; i++)
                     {
-                        //以第一个文件为起点，逐个把后面的文件合并过去
-                        string fuzhiStatic = "static";
-                        // The chain starts with static0.pdf as a copy of 0.pdf. Each step then
-                        // writes static(i+1) = static(i) + (i+1).pdf. With 3 files it makes
-                        // static1 from static0 and 1, then static2 from static1 and 2.
-                        System.IO.File.Copy(tmpPath + @"/pdf/0.pdf", tmpPath + @"/pdf/" + fuzhiStatic + @"0.pdf", true);
-                        // When this loop ends, i equals Count - 1. The later "static" + i paths
-                        // rely on that value to find the fully merged file.
-                        for (i = 0; i < fileListView.Items.Count - 1; i++)
+                        //*百分比
+                        progressBar1.Value = i;
+                        if (fileListView.Items.Count - 1 > 0)
                         {
-                            //*百分比
-                            progressBar1.Value = i;
-                            if (fileListView.Items.Count - 1 > 0)
-                            {
-                                t = 100 * i / (fileListView.Items.Count - 1);
-                            }
-                            statusLabel.Text = LanguageStrings[23] + "( " + t + "% )";
-
-                            ProcessFileName = System.Windows.Forms.Application.StartupPath + @"/pdftk.exe";
-                            // The quoted pdftk command concatenates the two inputs with "cat
-                            // output" into the next static file.
-                            sArg = @" " + tmpPath + @"/pdf/" + fuzhiStatic + i + @".pdf " + tmpPath + @"/pdf/" + (i + 1) + @".pdf cat output " + tmpPath + @"/pdf/" + fuzhiStatic + (i + 1) + @".pdf ";
-
-                            System.Threading.Thread pTask1 = new System.Threading.Thread(new System.Threading.ThreadStart(ShowDosEcho));
-                            pTask1.Start();
-                            //kill OR wait
-                            while (pTask1.IsAlive)
-                            {
-                                Application.DoEvents();
-                                Application.DoEvents();
-                                Application.DoEvents();
-                                Application.DoEvents();
-                                Application.DoEvents();
-                                Application.DoEvents();
-                            }
-
-
+                            t = 100 * i / (fileListView.Items.Count - 1);
                         }
-                        if (!Directory.Exists(outputPathTextBox.Text))
+                        statusLabel.Text = LanguageStrings[23] + "( " + t + "% )";
+
+                        ProcessFileName = System.Windows.Forms.Application.StartupPath + @"/pdftk.exe";
+                        // The quoted pdftk command concatenates the two inputs with "cat
+                        // output" into the next static file.
+                        sArg = @" " + tmpPath + @"/pdf/static" + i + @".pdf " + tmpPath + @"/pdf/" + (i + 1) + @".pdf cat output " + tmpPath + @"/pdf/static" + (i + 1) + @".pdf ";
+
+                        System.Threading.Thread pTask1 = new System.Threading.Thread(new System.Threading.ThreadStart(ShowDosEcho));
+                        pTask1.Start();
+                        //kill OR wait
+                        while (pTask1.IsAlive)
                         {
-                            System.IO.Directory.CreateDirectory(outputPathTextBox.Text);
+                            Application.DoEvents();
+                            Application.DoEvents();
+                            Application.DoEvents();
+                            Application.DoEvents();
+                            Application.DoEvents();
+                            Application.DoEvents();
                         }
+
 
                     }
+                    if (!Directory.Exists(outputPathTextBox.Text))
+                    {
+                        System.IO.Directory.CreateDirectory(outputPathTextBox.Text);
+                    }
+
                 }
 
             }
@@ -547,10 +543,10 @@ namespace WindowsFormsApplication1
                     ProcessFileName = System.Windows.Forms.Application.StartupPath + @"/pdftk.exe";
                     sArg = mergeArg;
 
-                    System.Threading.Thread pTxjj = new System.Threading.Thread(new System.Threading.ThreadStart(ShowDosEcho));
-                    pTxjj.Start();
+                    System.Threading.Thread pTask2 = new System.Threading.Thread(new System.Threading.ThreadStart(ShowDosEcho));
+                    pTask2.Start();
                     //kill OR wait
-                    while (pTxjj.IsAlive)
+                    while (pTask2.IsAlive)
                     {
                         Application.DoEvents();
                         Application.DoEvents();
