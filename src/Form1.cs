@@ -426,7 +426,7 @@ namespace WindowsFormsApplication1
 
             int i = 0;
             int t = 0;
-            progressBar1.Maximum = fileListView.Items.Count; ;
+            progressBar1.Maximum = fileListView.Items.Count;
 
             //检测输出路径最后一位
             if (outputPathTextBox.Text.Substring(outputPathTextBox.Text.Length - 1, 1) == @"/")
@@ -870,12 +870,11 @@ namespace WindowsFormsApplication1
 
             allEnabled();
 
-            string openfilepath = outputPathTextBox.Text;
             try
             {
                 // Opens the output folder in the shell. Failures are ignored, because conversion
                 // has already finished.
-                System.Diagnostics.Process.Start(openfilepath);
+                System.Diagnostics.Process.Start(outputPathTextBox.Text);
             }
             catch
             {
@@ -1009,7 +1008,7 @@ namespace WindowsFormsApplication1
                 {
                     Process p = new Process();
                     p.StartInfo.FileName = System.Windows.Forms.Application.StartupPath + @"/excute/pdftopng.exe";
-                    p.StartInfo.Arguments = @"-scale-to " + res + @" -f " + index + @" -l " + (index) + @"  -r 96 " + fileStTmp + @"   " + curFile + @" ";
+                    p.StartInfo.Arguments = @"-scale-to " + res + @" -f " + index + @" -l " + index + @"  -r 96 " + fileStTmp + @"   " + curFile + @" ";
 
                     p.StartInfo.UseShellExecute = false;
                     p.StartInfo.RedirectStandardInput = true;
@@ -1083,7 +1082,7 @@ namespace WindowsFormsApplication1
                 {
                     Process p = new Process();
                     p.StartInfo.FileName = System.Windows.Forms.Application.StartupPath + @"/excute/pdftopng.exe";
-                    p.StartInfo.Arguments = @"-scale-to " + res + @" -f " + (index) + @" -l " + (index) + @"  -r 96 " + fileStTmp + @"   " + curFile + @" ";
+                    p.StartInfo.Arguments = @"-scale-to " + res + @" -f " + index + @" -l " + index + @"  -r 96 " + fileStTmp + @"   " + curFile + @" ";
 
                     p.StartInfo.UseShellExecute = false;
                     p.StartInfo.RedirectStandardInput = true;
@@ -1157,13 +1156,12 @@ namespace WindowsFormsApplication1
                     int selectCount = fileListView.SelectedItems.Count;
                     foreach (ListViewItem item in fileListView.SelectedItems)
                     {
-                        ListViewItem selectedItem = item;
                         int selectItemIndex = fileListView.Items.IndexOf(item);
                         fileListView.Items.RemoveAt(selectItemIndex);
                         // Each selected item is reinserted selectCount places further on, counted
                         // from the index it had just before its removal (IndexOf: under Mono,
                         // Index is not brought up to date between BeginUpdate and EndUpdate).
-                        fileListView.Items.Insert(selectItemIndex + selectCount, selectedItem);
+                        fileListView.Items.Insert(selectItemIndex + selectCount, item);
                     }
                     fileListView.EndUpdate();
                 }
@@ -1182,10 +1180,9 @@ namespace WindowsFormsApplication1
                     fileListView.BeginUpdate();
                     foreach (ListViewItem item in fileListView.SelectedItems)
                     {
-                        ListViewItem selectedItem = item;
                         int selectItemIndex = item.Index;
                         fileListView.Items.RemoveAt(selectItemIndex);
-                        fileListView.Items.Insert(selectItemIndex - 1, selectedItem);
+                        fileListView.Items.Insert(selectItemIndex - 1, item);
                     }
                     fileListView.EndUpdate();
                 }
@@ -1239,10 +1236,9 @@ namespace WindowsFormsApplication1
                     fileListView.BeginUpdate();
                     foreach (ListViewItem item in fileListView.SelectedItems)
                     {
-                        ListViewItem selectedItem = item;
                         int selectItemIndex = item.Index;
                         fileListView.Items.RemoveAt(selectItemIndex);
-                        fileListView.Items.Insert(selectItemIndex - 1, selectedItem);
+                        fileListView.Items.Insert(selectItemIndex - 1, item);
                     }
                     fileListView.EndUpdate();
                 }
@@ -1260,10 +1256,9 @@ namespace WindowsFormsApplication1
                     int selectCount = fileListView.SelectedItems.Count;
                     foreach (ListViewItem item in fileListView.SelectedItems)
                     {
-                        ListViewItem selectedItem = item;
                         int selectItemIndex = fileListView.Items.IndexOf(item);
                         fileListView.Items.RemoveAt(selectItemIndex);
-                        fileListView.Items.Insert(selectItemIndex + selectCount, selectedItem);
+                        fileListView.Items.Insert(selectItemIndex + selectCount, item);
                     }
                     fileListView.EndUpdate();
                 }
@@ -1500,9 +1495,9 @@ namespace WindowsFormsApplication1
 
         private void 动态水印_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Only ASCII letters, digits, backspace (8) and '.' are accepted. This keeps the
+            // Only ASCII letters, digits, backspace and '.' are accepted. This keeps the
             // watermark a plain command-line argument.
-            if ((e.KeyChar >= 'a' && e.KeyChar <= 'z') || (e.KeyChar >= 'A' && e.KeyChar <= 'Z') || (e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)8 || e.KeyChar == '.')
+            if ((e.KeyChar >= 'a' && e.KeyChar <= 'z') || (e.KeyChar >= 'A' && e.KeyChar <= 'Z') || (e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '\b' || e.KeyChar == '.')
             {
                 e.Handled = false; // 能输入
             }
