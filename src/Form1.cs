@@ -889,6 +889,7 @@ namespace WindowsFormsApplication1
                 {
                     frmReg frm = new frmReg();
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -1407,6 +1408,7 @@ namespace WindowsFormsApplication1
         {
             frmReg regForm = new frmReg();
             regForm.ShowDialog();
+            regForm.Dispose();
         }
 
         private void 阿拉伯语ToolStripMenuItem_Click(object sender, EventArgs e)

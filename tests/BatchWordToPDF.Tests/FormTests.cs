@@ -173,13 +173,20 @@ public class FormTests
         string appData = Harness.NewAppData();
         Harness.WithForm(form =>
         {
-            var seen = Harness.Answering(() => Harness.Get<Button>(form, "打开注册界面").PerformClick(), dialog =>
+            frmReg shown = null;
+            var seen = Harness.Answering(() =>
+            {
+                Harness.Get<Button>(form, "打开注册界面").PerformClick();
+                // Released once closed, before the harness disposes what it saw.
+                Assert.True(shown.IsDisposed);
+            }, dialog =>
             {
                 frmReg reg = dialog as frmReg;
                 if (reg == null)
                 {
                     return true;
                 }
+                shown = reg;
                 reg.BeginInvoke((MethodInvoker)delegate
                 {
                     TextBox code = Harness.Get<TextBox>(reg, "注册码");
